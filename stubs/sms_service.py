@@ -2,24 +2,15 @@
 """Stand-in for the SMS web service that smsSendWebServiceforPHP calls: answers its five SOAP
 calls on 127.0.0.1 (port: first argument, 8080 by default), keeping every message sent in memory."""
 import sys
-from datetime import datetime
 from http.server import BaseHTTPRequestHandler, HTTPServer
 from xml.etree import ElementTree
 from xml.sax.saxutils import escape
 
-FORMAT = '%Y-%m-%d %H:%M:%S'
-messages = []  # (text, receiver, sender, date); a message's id is its place in this list, from 1
-
-
-def date(text):
-    try:
-        return datetime.strptime(text, FORMAT)
-    except ValueError:
-        return None  # not a date: that side is left open
+messages = []  # (text, receiver, sender); a message's id is its place in this list, from 1
 
 
 def store(text, receiver, sender):
-    messages.append((text, receiver, sender, datetime.now().strftime(FORMAT)))
+    messages.append((text, receiver, sender))
     return len(messages)
 
 
@@ -27,24 +18,23 @@ def state(id):
     return 1 if 0 < int(id) <= len(messages) else -1
 
 
-def received(line, count, start, end):
-    start, end = date(start), date(end)
-    found = [m for m in messages if m[1] == line and (not start or date(m[3]) >= start) and (not end or date(m[3]) <= end)]
-    return ''.join('<ReceiveSMS><SmsText>%s</SmsText><SenderNumber>%s</SenderNumber><Date>%s</Date></ReceiveSMS>'
-                   % (escape(m[0]), escape(m[2]), m[3]) for m in found[:int(count)])
+def received(line, count):
+    found = [m for m in messages if m[1] == line]
+    return ''.join('<ReceiveSMS><SmsText>%s</SmsText><SenderNumber>%s</SenderNumber></ReceiveSMS>'
+                   % (escape(m[0]), escape(m[2])) for m in found[:int(count)])
 
 
 def items(tag, values):
     return ''.join(f'<{tag}>{value}</{tag}>' for value in values)
 
 
-# User name, password and domain (the first three arguments) are not checked.
+# User name, password and domain (the first three arguments) and the date bounds are not checked.
 CALLS = {
     'SendSingleSms': lambda text, receiver, sender, mode: store(text, receiver, sender),
     'SendSms': lambda texts, receivers, sender, kind, mode: items('long', [store(t, r, sender) for t, r in zip(texts, receivers)]),
     'GetSingleDelivery': state,
     'GetDelivery': lambda ids: items('int', map(state, ids)),
-    'GetReceiveSMSWithNumber': lambda kind, line, count, start, end: received(line, count, start, end),
+    'GetReceiveSMSWithNumber': lambda kind, line, count, start, end: received(line, count),
 }
 
 

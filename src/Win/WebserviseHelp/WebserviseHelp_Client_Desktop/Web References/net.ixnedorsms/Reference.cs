@@ -57,6 +57,5 @@ namespace WebserviseHelp.net.ixnedorsms
     {
         public string SmsText;
         public string SenderNumber;
-        public string Date;
     }
 }
